@@ -38,9 +38,8 @@ namespace state_ment_one
             if(Unumber==Rnumber)
             {
                 // Times 4 then halved is twice the drawn number times the bet, e.g.
-                // 8*1000*4=32000, printed as 16000. The product is unchecked int, so a large bet
-                // overflows.
-                int gift = Rnumber * BetAmount * 4;
+                // 8*1000*4=32000, printed as 16000.
+                long gift = (long)Rnumber * BetAmount * 4;
                 Console.WriteLine($"your gift {gift/2}");
             }
             else
